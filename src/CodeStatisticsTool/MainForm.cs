@@ -28,7 +28,6 @@ namespace CodeStatisticsTool
                     {"其他", "",0,0 }
                     }
         };
-        List<string> temp = new List<string>();
         public MainForm()
         {
             InitializeComponent();
@@ -230,7 +229,7 @@ namespace CodeStatisticsTool
         {
             for (int i = 0; i < codeFileInfoTable.Rows.Count; i++)
             {
-                codeFileInfoTable.Rows[i]["文件数"] = 0; ;
+                codeFileInfoTable.Rows[i]["文件数"] = 0;
                 codeFileInfoTable.Rows[i]["代码行数"] = 0;
             }
         }
@@ -263,23 +262,17 @@ namespace CodeStatisticsTool
         /// <param name="statsList">统计信息列表</param>
         public static void RecursiveTreeView(FileSystemNode node,ref long[] statsList)
         {
-            TreeNode tNode = new TreeNode(node.Name);
             if (node.IsDirectory)
             {
-                tNode.ImageKey = "folder";
-                tNode.SelectedImageKey = "folder";
                 statsList[0] = statsList[0] + 1;
             }
             else
             {
-                string fileFullName =node.FullPath;
-                tNode.ImageKey = "file";
-                tNode.SelectedImageKey = "file";
                 string content = FileTool.ReadFileAsString(node.FullPath);
                 string suffix = node.FullPath.Split(".", false).Last();
                 statsList[1] = statsList[1] + 1;
                 
-                if (isCodeFile(fileFullName))
+                if (isCodeFile(node.FullPath))
                 {
                     statsList[2] = statsList[2] + 1;
                     statsList[3] = statsList[3] + getCodeLines(content);
