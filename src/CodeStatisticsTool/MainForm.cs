@@ -161,8 +161,8 @@ namespace CodeStatisticsTool
         /// <summary>
         /// 绘制饼图
         /// </summary>
-        /// <param name="blakFlag">是true则不包含非代码文件</param>
-        private void SetPie(bool blakFlag)
+        /// <param name="excludeFlag">是true则不包含非代码文件</param>
+        private void SetPie(bool excludeFlag)
         {
             UIPieOption option = new UIPieOption();
             try
@@ -183,7 +183,7 @@ namespace CodeStatisticsTool
                 option.Legend.Left = UILeftAlignment.Left;
                 foreach (DataRow item in codeFileInfoTable.Rows)
                 {
-                    if (Convert.ToDouble(item[3].ToString()) != 0 && (!(item[0].ToString() == "其他" & blakFlag)))
+                    if (Convert.ToDouble(item[3].ToString()) != 0 && (!(item[0].ToString() == "其他" & excludeFlag)))
                     {
                         option.Legend.AddData(item[0].ToString());
                         series.AddData(item[0].ToString(), Convert.ToDouble(item[3].ToString()));
