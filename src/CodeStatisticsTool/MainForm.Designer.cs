@@ -127,7 +127,7 @@ namespace CodeStatisticsTool
             this.txtFolderPath.TabIndex = 0;
             this.txtFolderPath.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.txtFolderPath.Watermark = "";
-            this.txtFolderPath.TextChanged += new System.EventHandler(this.txtFilePath_TextChanged);
+            this.txtFolderPath.TextChanged += new System.EventHandler(this.txtFolderPath_TextChanged);
             // 
             // btnClear
             // 

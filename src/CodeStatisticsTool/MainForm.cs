@@ -84,7 +84,7 @@ namespace CodeStatisticsTool
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void txtFilePath_TextChanged(object sender, EventArgs e)
+        private void txtFolderPath_TextChanged(object sender, EventArgs e)
         {
             string filePath = this.txtFolderPath.Text;
             ClearCodeFileInfoTable();
