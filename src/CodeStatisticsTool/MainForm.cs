@@ -1,7 +1,6 @@
 using CodeStatisticsTool.Tools;
 using Sunny.UI;
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
